@@ -12,15 +12,64 @@ namespace Erasmus_Project.Tests
             return (T)typeof(SerialComPort).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
+        static void Click(SerialComPort form, string handler)
+        {
+            typeof(SerialComPort).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                                 .Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        static void AssertPanelsEnabled(SerialComPort form, bool enabled)
+        {
+            Assert.Equal(enabled, Field<GroupBox>(form, "temperatureGroupBox").Enabled);
+            Assert.Equal(enabled, Field<GroupBox>(form, "ADConversionGroupBox").Enabled);
+            Assert.Equal(enabled, Field<GroupBox>(form, "LEDsGroupBox").Enabled);
+        }
+
         [Fact]
         public void StartsClosedWithDevicePanelsDisabled()
         {
             using (var form = new SerialComPort())
             {
                 Assert.Equal("Serial Port is closed", Field<Label>(form, "portInfoLabel").Text);
-                Assert.False(Field<GroupBox>(form, "temperatureGroupBox").Enabled);
-                Assert.False(Field<GroupBox>(form, "ADConversionGroupBox").Enabled);
-                Assert.False(Field<GroupBox>(form, "LEDsGroupBox").Enabled);
+                AssertPanelsEnabled(form, false);
+            }
+        }
+
+        [Fact]
+        public void OpenListsSettingsAndCloseDisablesPanelsAndClearsBoxes()
+        {
+            using (new Board(25, 2.5))
+            using (var form = new SerialComPort())
+            {
+                Click(form, "openButton_Click");
+                AssertPanelsEnabled(form, true);
+                Assert.Equal("   Port: COM4\n   BaudRate: 9600\n   Parity: None\n   DataBits: 8\n   StopBits: One",
+                             Field<Label>(form, "showSettingsLabel").Text);
+                Field<TextBox>(form, "temperatureTextBox").Text = "old reading";
+
+                Click(form, "closeButton_Click");
+                AssertPanelsEnabled(form, false);
+                Assert.Equal("Serial Port is closed", Field<Label>(form, "portInfoLabel").Text);
+                Assert.Equal("", Field<Label>(form, "showSettingsLabel").Text);
+                Assert.Equal("", Field<TextBox>(form, "temperatureTextBox").Text);
+            }
+        }
+
+        [Fact]
+        public void LedCheckBoxSendsSetWhenCheckedAndResetWhenUnchecked()
+        {
+            using (var board = new Board(25, 2.5))
+            using (var form = new SerialComPort())
+            {
+                Click(form, "openButton_Click");
+                var led = Field<CheckBox>(form, "LED3CheckBox");
+                led.Checked = true;
+                board.WaitFor("LED3 is on");
+                Assert.Equal("LED3 is Set.", Field<TextBox>(form, "userInfoTextBox").Text);
+                led.Checked = false;
+                board.WaitFor("LED3 is off");
+                Assert.Equal("LED3 is Reset.", Field<TextBox>(form, "userInfoTextBox").Text);
+                Click(form, "closeButton_Click");
             }
         }
     }
