@@ -13,7 +13,7 @@ $(PRELOAD): stubs/ptyioctl.c
 	gcc -shared -fPIC -o $@ $< -ldl
 
 test: $(PRELOAD)
-	LD_PRELOAD=$(PRELOAD) PATH="$(CURDIR)/stubs:$$PATH" xvfb-run -a dotnet test tests/Erasmus_Project.Tests
+	LD_PRELOAD=$(PRELOAD) PATH="$(CURDIR)/stubs:$$PATH" xvfb-run -a -s -noreset dotnet test tests/Erasmus_Project.Tests
 
 run: build
 	python3 stubs/board.py $(TEMP) $(VOLTS) & board=$$!; sleep 1; \

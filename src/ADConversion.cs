@@ -12,7 +12,7 @@ namespace Erasmus_Project {
             // Each of the first characters is one bit of a 10-bit result, most significant first.
             // The last six characters are not read, and a buffer shorter than seven characters
             // gives 0.
-            for (int i = 0; i <= (buffer.Length - 6); i ++) {
+            for (int i = 0; i < (buffer.Length - 6); i ++) {
                 if (buffer[i] == '1')
                     adConvert = adConvert + Math.Pow(2,(9 - i));
             }

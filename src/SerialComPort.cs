@@ -96,8 +96,9 @@ namespace Erasmus_Project
         private void getTemperatureButton_Click(object sender, EventArgs e)
         {
             // The board replies to "T" with a reply that starts with "T". ReadExisting returns
-            // only the bytes already received and does not wait for more.
+            // only the bytes already received, so the reply is waited for first.
             port.Write("T");                                            // T (Temperature) feature key
+            System.Threading.Thread.Sleep(100);                         // wait for the board's reply
             buffer = port.ReadExisting();
             // A reply without the leading "T" is ignored, and the temperature box keeps its
             // previous text.

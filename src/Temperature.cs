@@ -9,13 +9,13 @@ namespace Erasmus_Project
         {
             temp = 0;
 
-            // The last three digits are never read; digit i weighs 2^(8-i).
-            for (int i = 0; i <= buffer.Length-4; i++)
+            // The first digit is the sign and the last three are never read; digit i weighs 2^(8-i).
+            for (int i = 1; i <= buffer.Length-4; i++)
             {
                 if (buffer[i] == '1')
                     temp = temp + Math.Pow(2, 8-i);
             }
-                // A leading '1' also adds 256 before the negation.
+                // A leading '1' is the sign only.
                 if (buffer[0] == '1')
                 temp *= -1;
 

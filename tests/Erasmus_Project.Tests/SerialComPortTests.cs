@@ -72,5 +72,35 @@ namespace Erasmus_Project.Tests
                 Click(form, "closeButton_Click");
             }
         }
+
+        [Fact]
+        public void FirstTemperatureClickShowsReadingBelowZero()
+        {
+            using (new Board(-12, 2.5))
+            using (var form = new SerialComPort())
+            {
+                Click(form, "openButton_Click");
+                Click(form, "getTemperatureButton_Click");
+                Assert.Equal("The temperature is: -12 oC", Field<TextBox>(form, "temperatureTextBox").Text);
+                Click(form, "closeButton_Click");
+            }
+        }
+
+        [Fact]
+        public void ConversionRightAfterTemperatureClickShowsItsOwnReading()
+        {
+            using (var board = new Board(25, 3.3))
+            using (var form = new SerialComPort())
+            {
+                Click(form, "openButton_Click");
+                Click(form, "getTemperatureButton_Click");
+                Field<ComboBox>(form, "ADConversionComboBox").SelectedIndex = 1;
+                board.WaitFor("received A0");
+                System.Threading.Thread.Sleep(100);
+                Click(form, "startADConversionButton_Click");
+                Assert.Equal("A/D Conversion Result: 3.301 Volt", Field<TextBox>(form, "ADConversionTextBox").Text);
+                Click(form, "closeButton_Click");
+            }
+        }
     }
 }

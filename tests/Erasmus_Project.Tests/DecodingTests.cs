@@ -1,0 +1,23 @@
+using Xunit;
+
+namespace Erasmus_Project.Tests
+{
+    public class DecodingTests
+    {
+        [Theory]
+        [InlineData("100001100000", -12)]   // sign digit '1' only negates
+        [InlineData("011111111111", 255)]   // weights 128 down to 1; the last three digits are not read
+        public void TemperatureReadsSignThenEightDigits(string reply, double expected)
+        {
+            Assert.Equal(expected, new Temperature().GetTemperature(reply.ToCharArray()));
+        }
+
+        [Theory]
+        [InlineData("1000000001111111", 2.505)]   // the last six characters are not read
+        [InlineData("111111", 0)]                 // a buffer shorter than seven characters
+        public void ConversionReadsTenDigitsBeforeSixUnread(string reply, double expected)
+        {
+            Assert.Equal(expected, new ADConversion().GetADConversionResult(reply.ToCharArray()));
+        }
+    }
+}
