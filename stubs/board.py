@@ -7,7 +7,6 @@ import os
 import pty
 import signal
 import sys
-import termios
 import tty
 
 
@@ -25,13 +24,10 @@ def conversion_reply(channel, volts):
 
 
 def main():
-    temp = int(sys.argv[1]) if len(sys.argv) > 1 else 25
-    volts = float(sys.argv[2]) if len(sys.argv) > 2 else 2.5
+    temp = int(sys.argv[1])
+    volts = float(sys.argv[2])
     master, slave = pty.openpty()
     tty.setraw(slave)
-    attrs = termios.tcgetattr(slave)
-    attrs[3] &= ~termios.ECHO
-    termios.tcsetattr(slave, termios.TCSANOW, attrs)
     link = "COM4"
     if os.path.lexists(link):
         os.remove(link)
@@ -41,11 +37,7 @@ def main():
     pending = ""
     try:
         while True:
-            try:
-                data = os.read(master, 256)
-            except OSError:
-                continue
-            pending += data.decode("ascii", "replace")
+            pending += os.read(master, 256).decode("ascii", "replace")
             while pending:
                 command = pending[0]
                 if command in "ASR":
