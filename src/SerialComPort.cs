@@ -55,9 +55,18 @@ namespace Erasmus_Project
         {
             if (!port.IsOpen)
             {
-                // Open throws if the port is missing or in use. The controls and labels below are
-                // updated only after a successful open.
-                port.Open();
+                // Open throws if the port is missing or in use. That is shown to the user, and the
+                // controls and labels below are updated only after a successful open.
+                try
+                {
+                    port.Open();
+                }
+                catch (Exception ex) when (ex is UnauthorizedAccessException || ex is System.IO.IOException)
+                {
+                    MessageBox.Show("Port cannot be opened: " + ex.Message, "Serial Port Configuration",
+                                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 this.EnableDisableControls();                           // calling of a method
                 portInfoLabel.ForeColor = Color.DimGray;
                 portInfoLabel.Text = "Serial Port is open" + "\n" + "with the following settings:";
@@ -124,17 +133,17 @@ namespace Erasmus_Project
             switch (ADConversionComboBox.SelectedIndex)
             {
                 case 1: userInfoTextBox.Text = "Channel 1 Selected."; 
-                        port.Write("A0"); break;                        // A (Convert Analog to Digital)
+                        port.Write("A1"); break;                        // A (Convert Analog to Digital)
                 case 2: userInfoTextBox.Text = "Channel 2 Selected.";   // feature key
-                        port.Write("A0"); break;                        // 0 is the channel selection key
+                        port.Write("A2"); break;                        // the digit is the channel selection key
                 case 3: userInfoTextBox.Text = "Channel 3 Selected.";
-                        port.Write("A0"); break;
+                        port.Write("A3"); break;
                 case 4: userInfoTextBox.Text = "Channel 4 Selected.";
-                        port.Write("A0"); break;
+                        port.Write("A4"); break;
                 case 5: userInfoTextBox.Text = "Channel 5 Selected.";
-                        port.Write("A0"); break;
+                        port.Write("A5"); break;
                 case 6: userInfoTextBox.Text = "Channel 6 Selected.";
-                        port.Write("A0"); break;
+                        port.Write("A6"); break;
                 default: userInfoTextBox.Text = "Channel 0 Selected.";
                         port.Write("A0"); break;
             }
@@ -148,13 +157,13 @@ namespace Erasmus_Project
             // Clearing the text leaves the selected index unchanged. Choosing the same channel
             // again does not raise SelectedIndexChanged.
             ADConversionComboBox.Text = "";
-            userInfoTextBox.Text = userInfoTextBox.Text +
-                                   " Result of A/D Conversion Received."; 
             buffer = port.ReadExisting();
             // The first two characters of the reply are skipped as a prefix. A reply shorter than
-            // two characters is not converted.
+            // two characters is not converted and not reported as received.
             if (buffer.Length >= 2)
             {
+                userInfoTextBox.Text = userInfoTextBox.Text +
+                                       " Result of A/D Conversion Received."; 
                 double temp;
                 char[] value = new char[buffer.Length - 2];
                 buffer.CopyTo(2, value, 0, value.Length);

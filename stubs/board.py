@@ -2,7 +2,7 @@
 # Stand-in for the microcontroller board on serial port COM4.
 # It opens a pseudo-terminal, links its slave as ./COM4 and answers the program's commands
 # with the readings given on its command line.
-# Usage: board.py TEMP VOLTS   (TEMP in whole degrees C, -255..255; VOLTS 0..5)
+# Usage: board.py TEMP VOLTS   (TEMP in degrees C, -256..255.875 in eighths; VOLTS 0..5)
 import os
 import pty
 import signal
@@ -15,7 +15,7 @@ def bits(value, width):
 
 
 def temperature_reply(temp):
-    return "T" + ("1" if temp < 0 else "0") + bits(abs(temp), 8) + "000"
+    return "T" + bits(round(temp * 8) & 0xFFF, 12)
 
 
 def conversion_reply(channel, volts):
@@ -24,7 +24,7 @@ def conversion_reply(channel, volts):
 
 
 def main():
-    temp = int(sys.argv[1])
+    temp = float(sys.argv[1])
     volts = float(sys.argv[2])
     master, slave = pty.openpty()
     tty.setraw(slave)
@@ -32,7 +32,7 @@ def main():
     if os.path.lexists(link):
         os.remove(link)
     os.symlink(os.ttyname(slave), link)
-    print("board: COM4 -> %s, %d C, %s V" % (os.ttyname(slave), temp, volts), flush=True)
+    print("board: COM4 -> %s, %s C, %s V" % (os.ttyname(slave), temp, volts), flush=True)
     signal.signal(signal.SIGTERM, lambda signum, frame: sys.exit(0))
     pending = ""
     try:

@@ -12,13 +12,13 @@ namespace Erasmus_Project.Tests
         readonly Process process;
         readonly List<string> lines = new List<string>();
 
-        public Board(int temperature, double volts)
+        public Board(double temperature, double volts)
         {
             string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
                                              "..", "..", "..", "..", "..", "stubs", "board.py"));
             process = new Process();
-            process.StartInfo = new ProcessStartInfo("python3", "\"" + script + "\" " + temperature + " " +
-                                                     volts.ToString(System.Globalization.CultureInfo.InvariantCulture));
+            process.StartInfo = new ProcessStartInfo("python3", string.Format(System.Globalization.CultureInfo.InvariantCulture,
+                                                     "\"{0}\" {1} {2}", script, temperature, volts));
             process.StartInfo.UseShellExecute = false;
             process.StartInfo.RedirectStandardOutput = true;
             process.OutputDataReceived += (sender, e) => { if (e.Data != null) lock (lines) lines.Add(e.Data); };

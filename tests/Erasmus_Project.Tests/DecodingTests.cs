@@ -5,9 +5,9 @@ namespace Erasmus_Project.Tests
     public class DecodingTests
     {
         [Theory]
-        [InlineData("100001100000", -12)]   // sign digit '1' only negates
-        [InlineData("011111111111", 255)]   // weights 128 down to 1; the last three digits are not read
-        public void TemperatureReadsSignThenEightDigits(string reply, double expected)
+        [InlineData("111110011100", -12.5)]     // sign digit weighs -256
+        [InlineData("011111111111", 255.875)]   // weights 128 down to 1/8
+        public void TemperatureReadsTwosComplementInEighths(string reply, double expected)
         {
             Assert.Equal(expected, new Temperature().GetTemperature(reply.ToCharArray()));
         }

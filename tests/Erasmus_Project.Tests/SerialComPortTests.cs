@@ -36,6 +36,26 @@ namespace Erasmus_Project.Tests
         }
 
         [Fact]
+        public void OpenWithoutBoardShowsMessageAndStaysClosed()
+        {
+            using (var form = new SerialComPort())
+            using (var timer = new Timer { Interval = 500 })
+            {
+                string shown = null;
+                timer.Tick += (sender, e) =>
+                {
+                    Form box = Application.OpenForms[Application.OpenForms.Count - 1];
+                    if (box != form) { shown = box.Text; box.Close(); }
+                };
+                timer.Start();
+                Click(form, "openButton_Click");
+                Assert.Equal("Serial Port Configuration", shown);
+                Assert.Equal("Serial Port is closed", Field<Label>(form, "portInfoLabel").Text);
+                AssertPanelsEnabled(form, false);
+            }
+        }
+
+        [Fact]
         public void OpenListsSettingsAndCloseDisablesPanelsAndClearsBoxes()
         {
             using (new Board(25, 2.5))
@@ -76,12 +96,12 @@ namespace Erasmus_Project.Tests
         [Fact]
         public void FirstTemperatureClickShowsReadingBelowZero()
         {
-            using (new Board(-12, 2.5))
+            using (new Board(-12.5, 2.5))
             using (var form = new SerialComPort())
             {
                 Click(form, "openButton_Click");
                 Click(form, "getTemperatureButton_Click");
-                Assert.Equal("The temperature is: -12 oC", Field<TextBox>(form, "temperatureTextBox").Text);
+                Assert.Equal("The temperature is: -12.5 oC", Field<TextBox>(form, "temperatureTextBox").Text);
                 Click(form, "closeButton_Click");
             }
         }
@@ -95,7 +115,7 @@ namespace Erasmus_Project.Tests
                 Click(form, "openButton_Click");
                 Click(form, "getTemperatureButton_Click");
                 Field<ComboBox>(form, "ADConversionComboBox").SelectedIndex = 1;
-                board.WaitFor("received A0");
+                board.WaitFor("received A1");
                 System.Threading.Thread.Sleep(100);
                 Click(form, "startADConversionButton_Click");
                 Assert.Equal("A/D Conversion Result: 3.301 Volt", Field<TextBox>(form, "ADConversionTextBox").Text);
