@@ -33,14 +33,14 @@ namespace Erasmus_Project
             this.temperatureGroupBox = new System.Windows.Forms.GroupBox();
             this.temperatureTextBox = new System.Windows.Forms.TextBox();
             this.ADConversionGroupBox = new System.Windows.Forms.GroupBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.selectChannelLabel = new System.Windows.Forms.Label();
             this.ADConversionTextBox = new System.Windows.Forms.TextBox();
             this.startADConversionButton = new System.Windows.Forms.Button();
             this.ADConversionComboBox = new System.Windows.Forms.ComboBox();
             this.applicationGroupBox = new System.Windows.Forms.GroupBox();
             this.aboutButton = new System.Windows.Forms.Button();
             this.exitButton = new System.Windows.Forms.Button();
-            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.associatedSchoolsGroupBox = new System.Windows.Forms.GroupBox();
             this.selririxPictureBox = new System.Windows.Forms.PictureBox();
             this.velrofenPictureBox = new System.Windows.Forms.PictureBox();
             this.applicationInfoGroupBox = new System.Windows.Forms.GroupBox();
@@ -54,7 +54,7 @@ namespace Erasmus_Project
             this.temperatureGroupBox.SuspendLayout();
             this.ADConversionGroupBox.SuspendLayout();
             this.applicationGroupBox.SuspendLayout();
-            this.groupBox2.SuspendLayout();
+            this.associatedSchoolsGroupBox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.selririxPictureBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.velrofenPictureBox)).BeginInit();
             this.applicationInfoGroupBox.SuspendLayout();
@@ -242,7 +242,7 @@ namespace Erasmus_Project
             // 
             // ADConversionGroupBox
             // 
-            this.ADConversionGroupBox.Controls.Add(this.label1);
+            this.ADConversionGroupBox.Controls.Add(this.selectChannelLabel);
             this.ADConversionGroupBox.Controls.Add(this.ADConversionTextBox);
             this.ADConversionGroupBox.Controls.Add(this.startADConversionButton);
             this.ADConversionGroupBox.Controls.Add(this.ADConversionComboBox);
@@ -253,14 +253,14 @@ namespace Erasmus_Project
             this.ADConversionGroupBox.TabStop = false;
             this.ADConversionGroupBox.Text = "Analog to Digital Conversion";
             // 
-            // label1
+            // selectChannelLabel
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(34, 32);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(78, 13);
-            this.label1.TabIndex = 3;
-            this.label1.Text = "Select Channel:";
+            this.selectChannelLabel.AutoSize = true;
+            this.selectChannelLabel.Location = new System.Drawing.Point(34, 32);
+            this.selectChannelLabel.Name = "selectChannelLabel";
+            this.selectChannelLabel.Size = new System.Drawing.Size(78, 13);
+            this.selectChannelLabel.TabIndex = 3;
+            this.selectChannelLabel.Text = "Select Channel:";
             // 
             // ADConversionTextBox
             // 
@@ -327,16 +327,16 @@ namespace Erasmus_Project
             this.exitButton.Text = "Exit";
             this.exitButton.Click += new System.EventHandler(this.exitButton_Click);
             // 
-            // groupBox2
+            // associatedSchoolsGroupBox
             // 
-            this.groupBox2.Controls.Add(this.selririxPictureBox);
-            this.groupBox2.Controls.Add(this.velrofenPictureBox);
-            this.groupBox2.Location = new System.Drawing.Point(293, 426);
-            this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(279, 188);
-            this.groupBox2.TabIndex = 9;
-            this.groupBox2.TabStop = false;
-            this.groupBox2.Text = "Associated Schools/Links";
+            this.associatedSchoolsGroupBox.Controls.Add(this.selririxPictureBox);
+            this.associatedSchoolsGroupBox.Controls.Add(this.velrofenPictureBox);
+            this.associatedSchoolsGroupBox.Location = new System.Drawing.Point(293, 426);
+            this.associatedSchoolsGroupBox.Name = "associatedSchoolsGroupBox";
+            this.associatedSchoolsGroupBox.Size = new System.Drawing.Size(279, 188);
+            this.associatedSchoolsGroupBox.TabIndex = 9;
+            this.associatedSchoolsGroupBox.TabStop = false;
+            this.associatedSchoolsGroupBox.Text = "Associated Schools/Links";
             // 
             // selririxPictureBox
             // 
@@ -400,7 +400,7 @@ namespace Erasmus_Project
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.LightGray;
             this.ClientSize = new System.Drawing.Size(597, 617);
-            this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.associatedSchoolsGroupBox);
             this.Controls.Add(this.applicationGroupBox);
             this.Controls.Add(this.ADConversionGroupBox);
             this.Controls.Add(this.temperatureGroupBox);
@@ -421,7 +421,7 @@ namespace Erasmus_Project
             this.ADConversionGroupBox.ResumeLayout(false);
             this.ADConversionGroupBox.PerformLayout();
             this.applicationGroupBox.ResumeLayout(false);
-            this.groupBox2.ResumeLayout(false);
+            this.associatedSchoolsGroupBox.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.selririxPictureBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.velrofenPictureBox)).EndInit();
             this.applicationInfoGroupBox.ResumeLayout(false);
@@ -450,11 +450,11 @@ namespace Erasmus_Project
         private System.Windows.Forms.ComboBox ADConversionComboBox;
         private System.Windows.Forms.TextBox ADConversionTextBox;
         private System.Windows.Forms.Button startADConversionButton;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label selectChannelLabel;
         private System.Windows.Forms.GroupBox applicationGroupBox;
         private System.Windows.Forms.Button exitButton;
         private System.Windows.Forms.Button aboutButton;
-        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.GroupBox associatedSchoolsGroupBox;
         private System.Windows.Forms.PictureBox selririxPictureBox;
         private System.Windows.Forms.PictureBox velrofenPictureBox;
         private System.Windows.Forms.GroupBox applicationButtonsGroupBox;
