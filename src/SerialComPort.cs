@@ -164,11 +164,11 @@ namespace Erasmus_Project
             {
                 userInfoTextBox.Text = userInfoTextBox.Text +
                                        " Result of A/D Conversion Received."; 
-                double temp;
+                double voltage;
                 char[] value = new char[buffer.Length - 2];
                 buffer.CopyTo(2, value, 0, value.Length);
-                temp = adConObj.GetADConversionResult(value);           // calling of a method
-                ADConversionTextBox.Text = "A/D Conversion Result: " + Convert.ToString(temp) + " Volt";
+                voltage = adConObj.GetADConversionResult(value);        // calling of a method
+                ADConversionTextBox.Text = "A/D Conversion Result: " + Convert.ToString(voltage) + " Volt";
             }
             buffer.Remove(0, buffer.Length);                            // transmission buffer initialization
             startADConversionButton.Enabled = false;
